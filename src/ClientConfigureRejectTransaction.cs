@@ -16,6 +16,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using OpenAPIDateConverter = Meldadex.RestV20.Client.OpenAPIDateConverter;
 
 namespace Meldadex.RestV20.Model
 {
@@ -994,6 +995,9 @@ namespace Meldadex.RestV20.Model
         /// <param name="RejectReason">The reason that the Reject Transaction was created .</param>
           public ClientConfigureRejectTransaction(string Id = null, string Time = null, int? UserID = null, string AccountID = null, string BatchID = null, string RequestID = null, TypeEnum? Type = null, string Alias = null, string MarginRate = null, RejectReasonEnum? RejectReason = null)
         {
+            // Every argument defaults to null and is stored as given, with no checks. An instance
+            // may be built with any set of fields missing, including Type and RejectReason.
+            // Callers must not assume that any field is present.
             // Every argument is copied as given, with no trimming, defaulting or checks, so a
             // missing argument leaves its property null. A null Id drops the "id" key from ToJson
             // output and is skipped in GetHashCode, and it equals another null Id in Equals.
@@ -1019,6 +1023,8 @@ namespace Meldadex.RestV20.Model
             // Type is stored exactly as passed. If the caller leaves it out, it stays null and
             // ToJson writes no "type" key, so the JSON then carries no transaction type. Pass
             // TypeEnum.CLIENTCONFIGUREREJECT to have "CLIENT_CONFIGURE_REJECT" written.
+            // Type is not forced to CLIENTCONFIGUREREJECT. Any member of TypeEnum, or null, is
+            // accepted and kept.
             this.Type = Type;
             // Alias holds the account alias that the rejected request asked for. It is kept as raw
             // text, so ToString prints it without quotes or escaping.
@@ -1030,6 +1036,8 @@ namespace Meldadex.RestV20.Model
             // RejectReason is a nullable enum. ToJson writes the EnumMember string, so
             // MARGINRATEINVALID becomes "MARGIN_RATE_INVALID". ToString writes the C# member name
             // MARGINRATEINVALID instead.
+            // RejectReason is stored as given. A null here means no reason was supplied, which is
+            // not the same as INTERNALSERVERERROR, the member whose underlying value is 0.
             this.RejectReason = RejectReason;
         }
 
@@ -1102,6 +1110,10 @@ namespace Meldadex.RestV20.Model
             // Builds a multi-line dump with one "  Name: value" line per property, in the same
             // order as the constructor parameters. It is meant for reading in logs, not for
             // parsing back.
+            // The text form always lists all ten fields in a fixed order, one per line. A null
+            // field prints as an empty value after its label, because StringBuilder.Append writes
+            // nothing for null. So "  Alias: " followed by nothing means the alias is null. An
+            // empty string looks the same.
             var sb = new StringBuilder();
             // Lines end with a literal "\n" rather than Environment.NewLine, so the text is the
             // same on every platform. The header names the class in a fixed string, so renaming
@@ -1116,6 +1128,8 @@ namespace Meldadex.RestV20.Model
             sb.Append("  Time: ").Append(Time).Append("\n");
             // UserID is a nullable int passed to Append as an object. A null appends nothing, and
             // a value such as 42 appends its decimal text, giving "  UserID: 42".
+            // UserID is a nullable int. When it holds no value it appends nothing, the same as a
+            // null string.
             sb.Append("  UserID: ").Append(UserID).Append("\n");
             // AccountID is appended raw. Only the ToJson form quotes or escapes values; here they
             // appear exactly as stored.
@@ -1129,12 +1143,17 @@ namespace Meldadex.RestV20.Model
             // Append turns the enum into its C# member name, such as CLIENTCONFIGUREREJECT, not
             // the wire text "CLIENT_CONFIGURE_REJECT" that ToJson writes. A null Type prints
             // nothing after the colon.
+            // Appending a nullable enum writes its C# member name, such as CLIENTCONFIGUREREJECT,
+            // not the JSON string CLIENT_CONFIGURE_REJECT. The text form and the JSON form
+            // therefore spell the same value differently.
             sb.Append("  Type: ").Append(Type).Append("\n");
             // Alias is printed unquoted, so leading or trailing spaces in an alias are hard to see
             // in this output.
             sb.Append("  Alias: ").Append(Alias).Append("\n");
             // MarginRate is printed as its stored text, such as 0.050, with none of the
             // normalizing a numeric type would apply.
+            // MarginRate is kept and printed as a string exactly as given, with no numeric
+            // parsing. Values such as "0.05" and "0.050" stay distinct here and in Equals.
             sb.Append("  MarginRate: ").Append(MarginRate).Append("\n");
             // RejectReason prints as a member name, for example ALIASINVALID, for the same reason
             // as Type.
@@ -1159,6 +1178,13 @@ namespace Meldadex.RestV20.Model
             // uses the EnumMember values. With only AccountID "abc" and Type CLIENTCONFIGUREREJECT
             // set, the result is an indented object holding "accountID": "abc" and "type":
             // "CLIENT_CONFIGURE_REJECT".
+            // Serialization goes through Newtonsoft.Json, which reads the DataMember names. The
+            // output keys are therefore "id", "time", "userID" and the others in camel case, not
+            // the C# property names. EmitDefaultValue=false on every member leaves out properties
+            // that are null. The enums are written as their EnumMember strings, for example
+            // "CLIENT_CONFIGURE_REJECT", by the StringEnumConverter on each enum type, not as
+            // their numbers. Indented formatting makes the text multi-line, so it is not fit for
+            // line-based logs without reformatting.
             return JsonConvert.SerializeObject(this, Formatting.Indented);
         }
 
@@ -1172,6 +1198,9 @@ namespace Meldadex.RestV20.Model
             // The "as" cast gives null for null input or for any object that is not a
             // ClientConfigureRejectTransaction, and the typed Equals then returns false. A derived
             // instance still casts and is compared on the ten properties.
+            // The as-cast yields null for null or for an object of another type. The typed
+            // overload then returns false for both. A subclass instance still passes the cast and
+            // is compared on these fields only.
             return this.Equals(obj as ClientConfigureRejectTransaction);
         }
 
@@ -1185,6 +1214,9 @@ namespace Meldadex.RestV20.Model
             // No equality operator is declared on this class, so == here is a reference check
             // against null. Comparing with null returns false before any property is touched,
             // which avoids dereferencing a missing object.
+            // A null argument always returns false, never throws. Equals(object) depends on this,
+            // because the as-cast there turns any object that is not a
+            // ClientConfigureRejectTransaction into null.
             if (other == null)
                 return false;
 
@@ -1193,6 +1225,13 @@ namespace Meldadex.RestV20.Model
             // types. If one side is null and the other is not, the clause is false. For example,
             // an Alias of "Main" against "main" fails, and evaluation stops at the first property
             // that differs. An object always equals itself.
+            // Each field compares equal when both sides are null or both hold equal values. The ==
+            // test comes first so two nulls match without calling Equals on null. The != null
+            // guard then makes sure Equals is only ever called on a value that is present. A field
+            // set on one side and null on the other never matches. For strings the comparison is
+            // ordinal and case-sensitive, so "ABC" and "abc" are different aliases. A new field
+            // has to get a clause here and a step in GetHashCode, or equal objects may hash
+            // differently.
             return 
                 (
                     this.Id == other.Id ||
@@ -1256,14 +1295,28 @@ namespace Meldadex.RestV20.Model
             // with all ten set the result passes the int range many times over. The unchecked
             // block makes it wrap around instead of throwing, even if the build turns on checked
             // arithmetic.
+            // The hash mixes up to ten fields by repeated multiply-and-add, so the running value
+            // passes the int range after a few steps. The unchecked block makes that overflow wrap
+            // instead of throwing, even when the project is built with overflow checking on. The
+            // result stays deterministic, which is all a hash code needs.
             unchecked // Overflow is fine, just wrap
             {
                 // 41 is the seed. An object with every property null hashes to exactly 41, and all
                 // such objects are equal under Equals, which keeps hash and equality in step.
+                // The hash starts at a non-zero seed and multiplies by 59 before each field is
+                // added. With a zero seed and only a sum, an instance with no fields set and one
+                // whose set fields happen to hash to zero would collide more often, and two fields
+                // with swapped values would give the same result. For example, with only Id set
+                // and Id hashing to 7, the result is 41 * 59 + 7 = 2426.
                 int hash = 41;
                     // A null Id is skipped, not treated as zero, so the multiply-add step runs
                     // only for the properties that are set. Two objects with the same properties
                     // set and the same values therefore always get the same hash.
+                    // Null fields are skipped rather than counted as zero. This keeps the hash
+                    // consistent with Equals, where two nulls count as equal. One result is that
+                    // an instance with only Id set and one with only Time set to a value of the
+                    // same hash code share a hash. That is allowed, since Equals still tells them
+                    // apart.
                     if (this.Id != null)
                     hash = hash * 59 + this.Id.GetHashCode();
                     // Because null properties are skipped, an object with only Id = x and another
@@ -1293,6 +1346,11 @@ namespace Meldadex.RestV20.Model
                     // Type is a nullable enum. Null is skipped, but a set value is always mixed
                     // in, including CREATE, whose underlying number is 0. Unset and CREATE
                     // therefore hash differently, just as Equals treats them as different.
+                    // Type and RejectReason are nullable enums. GetHashCode on a non-null
+                    // Nullable<T> returns the hash of the underlying enum, so two instances
+                    // holding the same member always hash the same. Adding, removing or
+                    // renumbering enum members changes these hashes. Any hash that was kept across
+                    // runs then stops matching.
                     if (this.Type != null)
                     hash = hash * 59 + this.Type.GetHashCode();
                     // Every property has a public setter, and each one feeds this hash. An object
@@ -1312,6 +1370,10 @@ namespace Meldadex.RestV20.Model
                 // The result comes from at most ten multiply-add steps. Two objects that are equal
                 // under Equals have the same properties null and the same values set, so they
                 // always produce the same number.
+                // The order of the mixing steps is part of the result. Moving a field's step,
+                // adding a field, or changing the seed or the multiplier gives different hash
+                // codes for the same data. Equals must be changed together with this method so
+                // that equal instances always keep equal hashes.
                 return hash;
             }
         }
@@ -1328,6 +1390,8 @@ namespace Meldadex.RestV20.Model
             // on this object reports nothing, whatever the values of Type, RejectReason or
             // MarginRate. This explicit interface member can only be called through an
             // IValidatableObject reference.
+            // Validation always yields no results. Any combination of field values, including all
+            // nulls, counts as valid to DataAnnotations validators.
             yield break;
         }
     }
