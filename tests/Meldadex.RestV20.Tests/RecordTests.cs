@@ -9,9 +9,9 @@ using Xunit;
 namespace Meldadex.RestV20.Tests
 {
     /// <summary>
-    /// One test a job of the model classes, each over all five records.
+    /// One test of each thing the model classes do, each over all five records.
     /// </summary>
-    public class JobTests
+    public class RecordTests
     {
         static void AssertWritten(string expected, string json) =>
             Assert.True(JToken.DeepEquals(JObject.Parse(expected), JObject.Parse(json)), json);
